@@ -1,0 +1,38 @@
+namespace KanjiBrainTraining.Setting {
+	public class ApplicationSetting {
+		public bool Debug {
+			set;
+			get;
+		}
+
+		public bool DebugAutoAnswer {
+			get;
+			set;
+		}
+
+		public bool AllSuccess {
+			get;
+			set;
+		}
+
+		private int _value = 5;
+		public int Volume {
+			get {
+				return this._value;
+			}
+			// Values outside 0–10 reset to 5 instead of clamping, so 11 becomes 5, not 10.
+			set {
+				if (value >= 0 && value <= 10) {
+					this._value = value;
+				} else {
+					this._value = 5;
+				}
+			}
+		}
+
+		public bool BGM = true;
+		public bool SE = true;
+		public string LastStartUpVersion {set;get;} = "";
+
+	}
+}
