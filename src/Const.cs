@@ -11,8 +11,8 @@ namespace KanjiBrainTraining
         /// versions.
         /// </summary>
         public static string SETTING_PATH_ROOT = Directory.GetParent(Application.UserAppDataPath).FullName;
-        public static string APPLICATION_SETTING_FILE_PATH = $@"{SETTING_PATH_ROOT}\ApplicationSetting.xml";
-        public static string QUESTION_01_FILE_PATH = @"Contents\Question01.xml";
+        public static string APPLICATION_SETTING_FILE_PATH = $@"{SETTING_PATH_ROOT}/ApplicationSetting.xml";
+        public static string QUESTION_01_FILE_PATH = @"Contents/Question01.xml";
         public static bool DEBUG_MODE = false;
         public static bool AutoAnswer = false;
     }

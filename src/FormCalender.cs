@@ -1,5 +1,4 @@
 using KanjiBrainTraining.DB;
-using KanjiBrainTraining.Entity;
 using KanjiBrainTraining.GUI;
 using KanjiBrainTraining.GUI.Question;
 using KanjiBrainTraining.Properties;
@@ -31,10 +30,10 @@ namespace KanjiBrainTraining
         //成績判定結果マーク画像
         List<Image> kekkaImageList = new List<Image>()
         {
-            Image.FromFile("Contents\\Image\\mark_taihenyoku.png"),
-            Image.FromFile("Contents\\Image\\mark_yoku.png"),
-            Image.FromFile("Contents\\Image\\mark_ganbari.png"),
-            Image.FromFile("Contents\\Image\\icon_hyousyoujyou.png"),
+            Image.FromFile("Contents/Image/mark_taihenyoku.png"),
+            Image.FromFile("Contents/Image/mark_yoku.png"),
+            Image.FromFile("Contents/Image/mark_ganbari.png"),
+            Image.FromFile("Contents/Image/icon_hyousyoujyou.png"),
         };
         /// <summary>
         /// Indexed by day of month minus one, so entry 0 is day 1. Both lists hold 31 images,
@@ -66,8 +65,8 @@ namespace KanjiBrainTraining
             //日付画像リスト作成
             for (int i = 1; i <= 31; i++)
             {
-                dateImageList.Add(Image.FromFile(string.Format("Contents\\Image\\icon_date_{0}.png", i)));
-                holidayImageList.Add(Image.FromFile(string.Format("Contents\\Image\\icon_holiday_{0}.png", i)));
+                dateImageList.Add(Image.FromFile(string.Format("Contents/Image/icon_date_{0}.png", i)));
+                holidayImageList.Add(Image.FromFile(string.Format("Contents/Image/icon_holiday_{0}.png", i)));
             }
             // Assigning Year throws ArgumentOutOfRangeException if the current year is outside the
             // designer range 2020–2100. An assignment that changes a value already fires its

@@ -22,8 +22,8 @@ namespace KanjiBrainTraining
         /// fail.
         /// </summary>
         private List<Image> imageList = new List<Image>() {
-            Image.FromFile(@"Contents\Image\checkbox_true.png"),
-            Image.FromFile(@"Contents\Image\checkbox_non.png")
+            Image.FromFile(@"Contents/Image/checkbox_true.png"),
+            Image.FromFile(@"Contents/Image/checkbox_non.png")
         };
 
         /// <summary>

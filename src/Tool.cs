@@ -24,7 +24,7 @@ namespace KanjiBrainTraining
     /// </summary>
     public class Sound
     {
-        private const string ROOT_DIR = @"Contents\Bgm\";
+        private const string ROOT_DIR = @"Contents/Bgm/";
 
         public static WMPLib.WindowsMediaPlayer mediaPlayerBGM = new WMPLib.WindowsMediaPlayer();
         public static WMPLib.WindowsMediaPlayer mediaPlayerSE = new WMPLib.WindowsMediaPlayer();
@@ -508,7 +508,7 @@ from(
             if (frm.IsDisposed) return;
             System.Threading.Thread.Sleep(10);
             //スクリーンショットの保存先というディレクトリを追加
-            string dir = Const.SETTING_PATH_ROOT + @"\ScreenShot";
+            string dir = Const.SETTING_PATH_ROOT + @"/ScreenShot";
 
             //そのディレクトリがなかったら作成する(System.IO.Directory.CreateDictionary:指定したパスにディレクトリを作る)
             System.IO.Directory.CreateDirectory(dir);
@@ -526,7 +526,7 @@ from(
                 //画面全体をコピーする
                 g.CopyFromScreen(new Point(rectFrom.X, rectFrom.Y), new Point(0, 0), rectFrom.Size);//指定したサイズ分のスクリーンショットを作る
                 //ファイルに保存する
-                bmp.Save(string.Format("{0}\\{1}_{2}_{3}.png", dir, Q_NO, Q_SUB_NO, next));
+                bmp.Save(string.Format("{0}/{1}_{2}_{3}.png", dir, Q_NO, Q_SUB_NO, next));
             }
         }
     }

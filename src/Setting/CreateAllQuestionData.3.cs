@@ -1,9 +1,4 @@
 using System;
-using static KanjiBrainTraining.Setting.DatabaseCommon;
-using static KanjiBrainTraining.Setting.CommonConstants;
-using static KanjiBrainTraining.Setting.Log;
-using static KanjiBrainTraining.Common.ControlUtil;
-using static KanjiBrainTraining.Setting.Question;
 using static KanjiBrainTraining.Setting.QuestionHeader;
 
 

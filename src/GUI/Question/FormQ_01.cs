@@ -15,8 +15,8 @@ namespace KanjiBrainTraining.GUI.Question
         /// </summary>
         readonly List<Image> nextImageList = new List<Image>
         {
-            Image.FromFile(@"Contents\Image\btn_check.png"),
-            Image.FromFile(@"Contents\Image\btn_next.png")
+            Image.FromFile(@"Contents/Image/btn_check.png"),
+            Image.FromFile(@"Contents/Image/btn_next.png")
         };
 
         QuestionHeader  questionHeader;

@@ -28,8 +28,8 @@ namespace KanjiBrainTraining.GUI.Question
         /// relative paths when the form is constructed.
         /// </summary>
         List<Image> nextImageList = new List<Image>(){
-            Image.FromFile("Contents\\Image\\btn_check.png"),
-            Image.FromFile("Contents\\Image\\btn_next.png")
+            Image.FromFile("Contents/Image/btn_check.png"),
+            Image.FromFile("Contents/Image/btn_next.png")
         };
 
         /// <summary>

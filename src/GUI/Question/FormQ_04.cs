@@ -25,8 +25,8 @@ namespace KanjiBrainTraining.GUI.Question
         /// </summary>
         private List<Image> nextImageList = new List<Image>
         {
-            Image.FromFile("Contents\\Image\\btn_check.png"),
-            Image.FromFile("Contents\\Image\\btn_next.png"),
+            Image.FromFile("Contents/Image/btn_check.png"),
+            Image.FromFile("Contents/Image/btn_next.png"),
         };
 
         public FormQ_04(QuestionHeader _questionHeader, bool _notSuccess)

@@ -20,8 +20,8 @@ namespace KanjiBrainTraining.GUI.Question
 		/// </summary>
 		private List<Image> nextImageList = new List<Image>
 		{
-			Image.FromFile("Contents\\Image\\btn_check.png"),
-			Image.FromFile("Contents\\Image\\btn_next.png")
+			Image.FromFile("Contents/Image/btn_check.png"),
+			Image.FromFile("Contents/Image/btn_next.png")
 		};
 
 		private bool notSuccessMode;

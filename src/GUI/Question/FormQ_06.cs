@@ -54,8 +54,8 @@ namespace KanjiBrainTraining.GUI.Question {
         /// 次へボタン画像リスト
         /// </summary>
         private List<Image> nextImageList = new List<Image>() {
-            Image.FromFile(@".\Contents\Image\btn_check.png"),      // チェックボタン
-            Image.FromFile(@".\Contents\Image\btn_next.png"),       // 次へボタン
+            Image.FromFile(@"./Contents/Image/btn_check.png"),      // チェックボタン
+            Image.FromFile(@"./Contents/Image/btn_next.png"),       // 次へボタン
         };
 
         public FormQ_06(Setting.QuestionHeader _questionHeader, bool _notSuccess) {

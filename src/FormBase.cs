@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace KanjiBrainTraining
+{
+    /// <summary>
+    /// 全フォームの基底クラス
+    /// </summary>
+    public class FormBase : Form
+    {
+    }
+}
