@@ -18,7 +18,7 @@ namespace KanjiBrainTraining.Tests
         }
 
         [Fact]
-        public void 丸数字は①から⑨の先頭文字だけ()
+        public void 丸数字は先頭の一から九までだけ()
         {
             Assert.True("①abc".CheckMaruNumber());
             Assert.True('⑨'.CheckMaruNumber());
