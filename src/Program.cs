@@ -88,6 +88,12 @@ namespace KanjiBrainTraining
                 // This must run before the first form is created.
                 System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 
+                // デバッグモードでは問題文変換用のデバッグ画面も開く
+                if (Const.DEBUG_MODE)
+                {
+                    new FormDebug().Show();
+                }
+
                 // 起動フォーム指定
                 System.Windows.Forms.Application.Run(new FormTitle());
 

@@ -58,6 +58,23 @@ namespace KanjiBrainTraining.Tests
         static FormDebug[] FormsOfDebug() => Application.OpenForms.OfType<FormDebug>().ToArray();
 
         [Fact]
+        public void デバッグモードでは変換画面も開く()
+        {
+            TestEnv.Ui(() =>
+            {
+                TestEnv.NewSettingRoot();
+                var setting = Tool.GetApplicationSetting();
+                setting.Debug = true;
+                setting.DebugAutoAnswer = true;
+                Tool.WriteApplicationSetting(setting);
+                int debugForms = 0;
+                RunMain(() => debugForms = FormsOfDebug().Count(f => f.Visible));
+                Assert.Equal(1, debugForms);
+                Assert.True(Const.DEBUG_MODE && Const.AutoAnswer);
+            });
+        }
+
+        [Fact]
         public void 問題ファイルがなければエラーを出して起動しない()
         {
             TestEnv.Ui(() =>

@@ -161,7 +161,8 @@ namespace KanjiBrainTraining.Tests
         public static FormTitle OpenTitle()
         {
             Tool.SetAllQuestion(Tool.GetQuestionSetting());
-            var title = new FormTitle();
+            // 画面の中に置く（スクリーンショットは画面の範囲をコピーする）
+            var title = new FormTitle { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) };
             title.Show();
             Application.DoEvents();
             return title;

@@ -9,7 +9,7 @@ namespace KanjiBrainTraining.GUI.Question
 
         private System.Windows.Forms.Label LabelSubTitle;
         private System.Windows.Forms.Label LabelTitle;
-        private System.Windows.Forms.Label LabelQuestion1;
+        private System.Windows.Forms.FlowLayoutPanel PanelQuestion;
         private GUI.OrgControl.InputText InputText1;
         private GUI.OrgControl.AnswerImage answerImage1;
         private System.Windows.Forms.Label LabelAnswer1;
@@ -44,7 +44,7 @@ namespace KanjiBrainTraining.GUI.Question
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormQ_03));
             this.LabelSubTitle = new System.Windows.Forms.Label();
             this.LabelTitle = new System.Windows.Forms.Label();
-            this.LabelQuestion1 = new System.Windows.Forms.Label();
+            this.PanelQuestion = new System.Windows.Forms.FlowLayoutPanel();
             this.InputText1 = new KanjiBrainTraining.GUI.OrgControl.InputText();
             this.answerImage1 = new KanjiBrainTraining.GUI.OrgControl.AnswerImage();
             this.LabelAnswer1 = new System.Windows.Forms.Label();
@@ -78,16 +78,16 @@ namespace KanjiBrainTraining.GUI.Question
             this.LabelTitle.TabIndex = 0;
             this.LabelTitle.Text = "問題１．\r\n漢字の読みを答えてください。";
             // 
-            // LabelQuestion1
+            // PanelQuestion
             // 
-            this.LabelQuestion1.AutoSize = true;
-            this.LabelQuestion1.BackColor = System.Drawing.Color.Transparent;
-            this.LabelQuestion1.Font = new System.Drawing.Font("HGS教科書体", 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.LabelQuestion1.Location = new System.Drawing.Point(60, 210);
-            this.LabelQuestion1.Name = "LabelQuestion1";
-            this.LabelQuestion1.Size = new System.Drawing.Size(131, 48);
-            this.LabelQuestion1.TabIndex = 2;
-            this.LabelQuestion1.Text = "漢字";
+            this.PanelQuestion.AutoSize = true;
+            this.PanelQuestion.BackColor = System.Drawing.Color.Transparent;
+            this.PanelQuestion.Font = new System.Drawing.Font("HGS教科書体", 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.PanelQuestion.Location = new System.Drawing.Point(60, 210);
+            this.PanelQuestion.Name = "PanelQuestion";
+            this.PanelQuestion.Size = new System.Drawing.Size(131, 48);
+            this.PanelQuestion.TabIndex = 2;
+            this.PanelQuestion.WrapContents = false;
             // 
             // InputText1
             // 
@@ -187,7 +187,7 @@ namespace KanjiBrainTraining.GUI.Question
             this.Controls.Add(this.LabelAnswer1);
             this.Controls.Add(this.answerImage1);
             this.Controls.Add(this.InputText1);
-            this.Controls.Add(this.LabelQuestion1);
+            this.Controls.Add(this.PanelQuestion);
             this.Controls.Add(this.LabelSubTitle);
             this.Controls.Add(this.LabelTitle);
             this.DoubleBuffered = true;

@@ -70,7 +70,24 @@ namespace KanjiBrainTraining.GUI.Question
             }
             questionBody = questionHeader.QuestionBodys[questionBodyIndex];
             Tool_FormQ_xx.SetLabelSubTitle(questionBody, LabelSubTitle);
-            LabelQuestion1.Text = questionBody.Question[0];
+            // 「*」で囲んだ部分は色を付けて表示する（色がついた漢字の読みを答える問題）
+            while (PanelQuestion.Controls.Count > 0)
+            {
+                PanelQuestion.Controls[0].Dispose();
+            }
+            string[] parts = questionBody.Question[0].Split('*');
+            for (int i = 0; i < parts.Length; i++)
+            {
+                if (parts[i] == "") continue;
+                PanelQuestion.Controls.Add(new Label
+                {
+                    AutoSize = true,
+                    Margin = new Padding(0),
+                    BackColor = Color.Transparent,
+                    ForeColor = (i % 2 == 1) ? Color.Blue : Color.Black,
+                    Text = parts[i]
+                });
+            }
             InputText1.Text = Const.DEBUG_MODE ? questionBody.Answer[0] : "";
             LabelAnswer1.Text = questionBody.Answer[0];
             LabelAnswer1.Hide();
