@@ -97,8 +97,7 @@ namespace KanjiBrainTraining.Tests
             TestEnv.Ui(() =>
             {
                 TestEnv.NewSettingRoot();
-                var header = (QuestionHeader)typeof(CreateAllQuestionData).GetMethod("Q_01", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
-                TestEnv.UseQuestions(header);
+                TestEnv.UseQuestions(QuizFormTests.Header(QuestionType.Q_01, 1));
                 var title = TestEnv.OpenTitle();
                 TestEnv.Click(title, "PictureBoxStart_Click");
                 var form = Assert.IsType<FormQ_01>(TestEnv.Child(title));

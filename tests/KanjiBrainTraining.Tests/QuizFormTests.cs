@@ -15,7 +15,7 @@ namespace KanjiBrainTraining.Tests
     public class QuizFormTests
     {
         /// <summary>Q_01 の問題は Create() が使わないので、その作成処理から作る</summary>
-        static QuestionHeader Header(QuestionType type, int no)
+        internal static QuestionHeader Header(QuestionType type, int no)
         {
             if (type != QuestionType.Q_01) return TestEnv.ShippedOfType(type, 2, no);
             var header = (QuestionHeader)typeof(CreateAllQuestionData).GetMethod("Q_01", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
