@@ -485,7 +485,7 @@ namespace KanjiBrainTraining.Setting
             QuestionBody body7 = new QuestionBody();
             body7.SubNo = 7;
             body7.Question.Add("初午");
-            body7.Answer.Add("まつうま");
+            body7.Answer.Add("はつうま");
             qheader.QuestionBodys.Add(body7);
 
             QuestionBody body8 = new QuestionBody();
@@ -705,9 +705,9 @@ namespace KanjiBrainTraining.Setting
 
             QuestionBody body6 = new QuestionBody();
             body6.SubNo = 6;
-            body6.SubTitle = "＊ひらがな４文字";
+            body6.SubTitle = "＊ひらがな３文字";
             body6.Question.Add("饂飩");
-            body6.Answer.Add("わんたん");
+            body6.Answer.Add("うどん");
             qheader.QuestionBodys.Add(body6);
 
             QuestionBody body7 = new QuestionBody();

@@ -690,7 +690,7 @@ namespace KanjiBrainTraining.Setting
             var quest3 = new QuestionBody();
             quest3.SubNo = 3;
             quest3.Question.Add("穿る");
-            quest3.Answer.Add("ふじくる");
+            quest3.Answer.Add("ほじくる");
             quest.QuestionBodys.Add(quest3);
 
             var quest4 = new QuestionBody();
@@ -943,7 +943,7 @@ namespace KanjiBrainTraining.Setting
 
             var quest9 = new QuestionBody();
             quest9.SubNo = 9;
-            quest9.Question.Add("うじしゅうものがたり");
+            quest9.Question.Add("うじしゅういものがたり");
             quest9.Answer.Add("宇治拾遺物語");
             quest.QuestionBodys.Add(quest9);
 
@@ -1030,7 +1030,7 @@ namespace KanjiBrainTraining.Setting
             var quest3 = new QuestionBody();
             quest3.SubNo = 3;
             quest3.SubTitle = "いぶせますじ";
-            quest3.Question.Add("伊伏①二");
+            quest3.Question.Add("井伏①二");
             quest3.Answer.Add("鱒");
             quest.QuestionBodys.Add(quest3);
 
@@ -1080,13 +1080,13 @@ namespace KanjiBrainTraining.Setting
             quest10.SubNo = 10;
             quest10.SubTitle = "うちだひゃっけん";
             quest10.Question.Add("内田百①");
-            quest10.Answer.Add("聞");
+            quest10.Answer.Add("閒");
             quest.QuestionBodys.Add(quest10);
 
             var quest11 = new QuestionBody();
             quest11.SubNo = 11;
             quest11.SubTitle = "おがたこうりん";
-            quest11.Question.Add("緒形光①");
+            quest11.Question.Add("尾形光①");
             quest11.Answer.Add("琳");
             quest.QuestionBodys.Add(quest11);
 
