@@ -221,6 +221,7 @@ namespace KanjiBrainTraining
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing) imageList.ForEach(x => x.Dispose());
         }
 
         private void InitializeComponent()

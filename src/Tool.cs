@@ -92,6 +92,7 @@ namespace KanjiBrainTraining
             // never starts, so this path never plays it.
             TimerAllSuccess.Interval = 3000;
             TimerAllSuccess.Start();
+            TimerAllSuccess.Tick -= TimerAllSuccess_Tick;
             TimerAllSuccess.Tick += TimerAllSuccess_Tick;
         }
         public static void AllSuccessBGM()

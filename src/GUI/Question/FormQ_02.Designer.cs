@@ -38,6 +38,7 @@ namespace KanjiBrainTraining.GUI.Question
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing) nextImageList.ForEach(x => x.Dispose());
         }
 
         #region コンポーネント デザイナーで生成されたコード

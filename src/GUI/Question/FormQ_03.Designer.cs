@@ -30,6 +30,7 @@ namespace KanjiBrainTraining.GUI.Question
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing) nextImageList.ForEach(x => x.Dispose());
         }
 
         #region コンポーネント デザイナーで生成されたコード

@@ -18,6 +18,7 @@ namespace KanjiBrainTraining.GUI.Question
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing) nextImageList.ForEach(x => x.Dispose());
         }
 
         #region Windows フォーム デザイナーで生成されたコード

@@ -246,6 +246,7 @@ namespace KanjiBrainTraining.GUI.Question
 				components.Dispose();
 			}
 			base.Dispose(disposing);
+			if (disposing) nextImageList.ForEach(x => x.Dispose());
 		}
 
 		private void InitializeComponent()
