@@ -109,18 +109,7 @@ namespace KanjiBrainTraining
                 // For each question, the inner query takes the earliest day it was answered
                 // correctly. The latest of those days is when every question had been solved at
                 // least once. Example: first solves on the 3rd, 10th and 7th give the 10th.
-                string sql = @"
-select
-	max(firstSuccessDate) as lastSuccessDate/*最後に正解した日*/
-from
-	(
-	select q_no, q_sub_no, min(regist_date) as firstSuccessDate/*初めて正解した日*/
-	from training_data
-	where success = true/*正解した行のみ*/
-	group by q_no, q_sub_no
-	)
-";
-                DataTable resultData = DBTool.GetDataTable(sql);
+                DataTable resultData = DBTool.GetDataTable(DBConst.SELECT_FIRST_SUCCESS_DATE);
                 if (resultData != null && resultData.Rows.Count > 0)
                 {
                     DateTime.TryParse(resultData.Rows[0]["lastSuccessDate"].ConvertNullToSpace(), out PraiseDate);

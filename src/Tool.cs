@@ -274,16 +274,7 @@ namespace KanjiBrainTraining
             // This works on a deep copy, so allQuestion stays whole while it is enumerated. A body
             // is removed if its (q_no, q_sub_no) pair has any correct record, and a header with no
             // bodies left is removed.
-            var dtB = DBTool.GetDataTable(@"
-select 
-	q_no, q_sub_no
-from
-   	training_data
-where
-    success = true/*正解した行のみ*/
-group by
-	q_no, q_sub_no
-");
+            var dtB = DBTool.GetDataTable(DBConst.SELECT_QUESTION_SUCCESS);
 
             var result = allQuestion.SerializableDeepCopy();
             foreach (var header in allQuestion.QuestionHeaders)
@@ -311,16 +302,7 @@ group by
         public static DataTable GetExistsQNo()
         {
             // There is no success filter, so any answered question counts here.
-            var dtB = DBTool.GetDataTable(@"
-select 
-	q_no
-from
-   	training_data
-group by
-	q_no
-");
-
-            return dtB;
+            return DBTool.GetDataTable(DBConst.SELECT_EXISTS_Q_NO);
         }
 
         /// <summary>
@@ -332,15 +314,7 @@ group by
             // Distinct correct pairs are compared against every body in the file. The file is read
             // from disk because allQuestion may be the filtered set. For example, headers with 4,
             // 4 and 2 bodies need 10 distinct pairs.
-            var dtB = DBTool.GetDataTable(@"
-select
-	count(*) as successCount
-from(
-	select distinct q_no, q_sub_no
-	from training_data
-	where success = true/*正解した行のみ*/
-	)
-");
+            var dtB = DBTool.GetDataTable(DBConst.SELECT_SUCCESS_COUNT);
             var successCount = dtB.Rows[0]["successCount"].ConvertNullToZero();
             int questionCount = 0;
             var qs = GetQuestionSetting();
