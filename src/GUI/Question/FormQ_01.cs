@@ -65,13 +65,13 @@ namespace KanjiBrainTraining.GUI.Question
             {
                 // The out argument replaces questionHeader even when no form is returned. In that
                 // case this form restarts from index 0 of the new header and refreshes the title.
-                Form getNextForm = Tool.ChangeQuestionRandom(this, notSuccessMode, out questionHeader);
-                if (getNextForm != null)
+                Form nextForm = Tool.ChangeQuestionRandom(this, notSuccessMode, out questionHeader);
+                if (nextForm != null)
                 {
                     PanelFadein.Show();
-                    Tool_FormQ_xx.CreateNextForm(this, getNextForm);             
-                    getNextForm.FormClosed += Frm_FormClosed;
-                    Tool_FormQ_xx.ShowNextForm(this, getNextForm);
+                    Tool_FormQ_xx.CreateNextForm(this, nextForm);             
+                    nextForm.FormClosed += Frm_FormClosed;
+                    Tool_FormQ_xx.ShowNextForm(this, nextForm);
                     // This form stays open behind the new one, and Frm_FormClosed closes it when
                     // the new one closes.
                     return;

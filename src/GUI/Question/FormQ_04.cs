@@ -86,44 +86,44 @@ namespace KanjiBrainTraining.GUI.Question
 
             // Items 0 and 1 are read without a count check, so every question must split into at
             // least two pieces. Pieces beyond the sixth are not shown.
-            var historyMarus = questionBody.Question[0].SplitMarumojiList();
+            var questionPieces = questionBody.Question[0].SplitMarumojiList();
 
-            DisplayChar1.Text = historyMarus[0];
-            DisplayChar2.Text = historyMarus[1];
-            if (historyMarus.Count >= 3)
+            DisplayChar1.Text = questionPieces[0];
+            DisplayChar2.Text = questionPieces[1];
+            if (questionPieces.Count >= 3)
             {
                 DisplayChar3.Show();
-                DisplayChar3.Text = historyMarus[2];
+                DisplayChar3.Text = questionPieces[2];
             }
             else
             {
                 DisplayChar3.Hide();
                 DisplayChar3.Text = "";
             }
-            if (historyMarus.Count >= 4)
+            if (questionPieces.Count >= 4)
             {
                 DisplayChar4.Show();
-                DisplayChar4.Text = historyMarus[3];
+                DisplayChar4.Text = questionPieces[3];
             }
             else
             {
                 DisplayChar4.Hide();
                 DisplayChar4.Text = "";
             }
-            if (historyMarus.Count >= 5)
+            if (questionPieces.Count >= 5)
             {
                 DisplayChar5.Show();
-                DisplayChar5.Text = historyMarus[4];
+                DisplayChar5.Text = questionPieces[4];
             }
             else
             {
                 DisplayChar5.Hide();
                 DisplayChar5.Text = "";
             }
-            if (historyMarus.Count >= 6)
+            if (questionPieces.Count >= 6)
             {
                 DisplayChar6.Show();
-                DisplayChar6.Text = historyMarus[5];
+                DisplayChar6.Text = questionPieces[5];
             }
             else
             {

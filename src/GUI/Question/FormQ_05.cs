@@ -136,13 +136,13 @@ namespace KanjiBrainTraining.GUI.Question
 				// the end of the try, so an exception leaves the phase unchanged.
 				if (!next)
 				{
-					bool prmSuccess = true;
+					bool success = true;
 					if (!Tool_FormQ_xx.CheckAnswer(InputText1, LabelAnswer1, answerImage1))
 					{
-						prmSuccess = false;
+						success = false;
 					}
-					Tool_FormQ_xx.SaveTrainingData(questionHeader, questionBody, prmSuccess);
-					Tool_FormQ_xx.PlaySE(prmSuccess);
+					Tool_FormQ_xx.SaveTrainingData(questionHeader, questionBody, success);
+					Tool_FormQ_xx.PlaySE(success);
 					InputText1.ReadOnly = true;
 					PictureBoxNext.Image = nextImageList[1];
 					PictureBoxNext.Enabled = true;

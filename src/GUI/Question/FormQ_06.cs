@@ -275,60 +275,61 @@ namespace KanjiBrainTraining.GUI.Question {
         /// </summary>
         public bool CheckAnswer() {
             //
-            List<string> lc = new List<string>() {
+            List<string> answers = new List<string>() {
                 LabelAnswer1.Text, LabelAnswer2.Text, LabelAnswer3.Text, LabelAnswer4.Text,
             };
             //
-            List<Label> ls = new List<Label>() {
+            List<Label> answerLabels = new List<Label>() {
                 LabelAnswer1, LabelAnswer2, LabelAnswer3, LabelAnswer4,
             };
             //
-            List<AnswerImage> imagels = new List<AnswerImage>() {
+            List<AnswerImage> answerImages = new List<AnswerImage>() {
                 answerImage1, answerImage2, answerImage3, answerImage4,
             };
             //
-            List<InputTextMini> tbls = new List<InputTextMini>() {
+            List<InputTextMini> inputTexts = new List<InputTextMini>() {
                 InputText1, InputText2, InputText3, InputText4,
             };
             //
-            bool ret = false;
+            bool result = false;
             //
-            for (int i = 0; i < ls.Count; i++) {
-                // This clears the labels, so the answers must already be copied into lc above; the
-                // hidden labels are the only place this method reads them from.
-                ls[i].Text = "";
-                imagels[i].SelectImage = AnswerImage.ShowType.None;
-                ls[i].Hide();
+            for (int i = 0; i < answerLabels.Count; i++) {
+                // This clears the labels, so the answers must already be copied into the list above;
+                // the hidden labels are the only place this method reads them from.
+                answerLabels[i].Text = "";
+                answerImages[i].SelectImage = AnswerImage.ShowType.None;
+                answerLabels[i].Hide();
             }
             //
-            for (int i = 0; i < tbls.Count; i++) {
+            for (int i = 0; i < inputTexts.Count; i++) {
                 // An entry is right if it matches any answer not yet claimed, which is what lets
                 // the four be typed in any order. Each match removes that answer, so a repeated
                 // kanji scores only once. For answers A,B,C,D and entries B,A,X,B, slots 1 and 2
                 // are right, and slots 3 and 4 are wrong because only C and D remain.
-                if (lc.Contains(tbls[i].Text) ) {
-                    imagels[i].SelectImage = AnswerImage.ShowType.Maru;
-                    lc.Remove(tbls[i].Text);
+                if (answers.Contains(inputTexts[i].Text) ) {
+                    answerImages[i].SelectImage = AnswerImage.ShowType.Maru;
+                    answers.Remove(inputTexts[i].Text);
                 } else {
-                    ls[i].Show();
-                    imagels[i].SelectImage = AnswerImage.ShowType.Batsu;
+                    answerLabels[i].Show();
+                    answerImages[i].SelectImage = AnswerImage.ShowType.Batsu;
                 }
             }
             //
-            ret = true;
+            result = true;
             //
-            for (int i = 0; i < imagels.Count; i++) {
+            for (int i = 0; i < answerImages.Count; i++) {
                 // Every right entry removed one answer and every wrong one removed none, so the
-                // answers left always equal the wrong slots in number and lc[0] is always there.
+                // answers left always equal the wrong slots in number and answers[0] is always
+                // there.
                 // The leftovers go to wrong slots in order: in the example above, slot 3 shows C
                 // and slot 4 shows D.
-                if (imagels[i].SelectImage == AnswerImage.ShowType.Batsu) {
-                    ret = false;
-                    ls[i].Text = lc[0];
-                    lc.RemoveAt(0);
+                if (answerImages[i].SelectImage == AnswerImage.ShowType.Batsu) {
+                    result = false;
+                    answerLabels[i].Text = answers[0];
+                    answers.RemoveAt(0);
                 }
             }
-            return ret;
+            return result;
         }
 
         /// <summary>
