@@ -47,14 +47,14 @@ namespace KanjiBrainTraining
 		private void ButtonQ_03_Click(object sender, EventArgs e)
 		{
 
-			string s = "\"";
+			string quote = "\"";
 
-			StringBuilder csv = new StringBuilder();
+			StringBuilder code = new StringBuilder();
 
 			int cnt = 0;
 			int idx = 1;
 			// A multiline TextBox separates lines with CRLF, so the text is split on "\r\n" only.
-			foreach ( string s1 in this.textBox1.Text.Split( new string[]{ "\r\n" }, StringSplitOptions.None ) )
+			foreach ( string line in this.textBox1.Text.Split( new string[]{ "\r\n" }, StringSplitOptions.None ) )
 			{
 				// Odd positions are questions and even positions are their answers. A blank
 				// question line skips idx++, so the next line is still read as a question.
@@ -62,7 +62,7 @@ namespace KanjiBrainTraining
 				{
 					cnt++;
 
-					if (s1 == "")
+					if (line == "")
 					{
 						continue;
 					}
@@ -72,122 +72,122 @@ namespace KanjiBrainTraining
 					// first real entry still gets it.
 					if ( 1 == idx )
 					{
-						csv.Append("var ");
+						code.Append("var ");
 					}
 
-					csv.AppendLine("QBody = new QuestionBody();");
-					csv.AppendLine("QBody.SubNo = " + cnt + ";");
-					csv.AppendLine("QBody.Question.Add(" + s + s1 + s + ");");
+					code.AppendLine("QBody = new QuestionBody();");
+					code.AppendLine("QBody.SubNo = " + cnt + ";");
+					code.AppendLine("QBody.Question.Add(" + quote + line + quote + ");");
 				}
 				else
 				{
-					csv.AppendLine("QBody.Answer.Add(" + s + s1.KatakanaToHiragana() + s + ");");
-					csv.AppendLine("QHeader.QuestionBodys.Add(QBody);");
-					csv.AppendLine("");
+					code.AppendLine("QBody.Answer.Add(" + quote + line.KatakanaToHiragana() + quote + ");");
+					code.AppendLine("QHeader.QuestionBodys.Add(QBody);");
+					code.AppendLine("");
 
 				}
 
 				idx++;
 
 			}
-			this.textBox2.Text = csv.ToString();
+			this.textBox2.Text = code.ToString();
 
 		}
 
 		private void ButtonQ_03_51_Click(object sender, EventArgs e)
 		{
 
-			string s = "\"";
+			string quote = "\"";
 
-			StringBuilder csv = new StringBuilder();
+			StringBuilder code = new StringBuilder();
 
 			int cnt = 0;
-			foreach (string s1 in this.textBox1.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None))
+			foreach (string line in this.textBox1.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None))
 			{
-				if ( s1 == "" || s1.Trim('\t').Length == 0 )
+				if ( line == "" || line.Trim('\t').Length == 0 )
 				{
 					continue;
 				}
 
-				// Lines with fewer than four tab columns throw at tmp[3].
-				string[] tmp = s1.Split( '\t' );
+				// Lines with fewer than four tab columns throw at columns[3].
+				string[] columns = line.Split( '\t' );
 
-				Console.WriteLine( tmp[0] );
-				Console.WriteLine( tmp[3] );
+				Console.WriteLine( columns[0] );
+				Console.WriteLine( columns[3] );
 
 				cnt++;
 
 				if (cnt == 1 )
 				{
-					csv.Append("var ");
+					code.Append("var ");
 
 				}
 
-				csv.AppendLine("QBody = new QuestionBody();");
-				csv.AppendLine("QBody.SubNo = " + cnt + ";");
-				csv.AppendLine("QBody.Question.Add(" + s + tmp[0] + s + ");");
-				csv.AppendLine("QBody.Answer.Add(" + s + tmp[3] + s + ");");
-				csv.AppendLine("QHeader.QuestionBodys.Add(QBody);");
-				csv.AppendLine("");
+				code.AppendLine("QBody = new QuestionBody();");
+				code.AppendLine("QBody.SubNo = " + cnt + ";");
+				code.AppendLine("QBody.Question.Add(" + quote + columns[0] + quote + ");");
+				code.AppendLine("QBody.Answer.Add(" + quote + columns[3] + quote + ");");
+				code.AppendLine("QHeader.QuestionBodys.Add(QBody);");
+				code.AppendLine("");
 
 
 			}
-			this.textBox2.Text = csv.ToString();
+			this.textBox2.Text = code.ToString();
 
 		}
 
 		private void ButtonQ_05_Click(object sender, EventArgs e)
 		{
 
-			string s = "\"";
+			string quote = "\"";
 
-			StringBuilder csv = new StringBuilder();
+			StringBuilder code = new StringBuilder();
 
 			int cnt = 0;
-			foreach (string s1 in this.textBox1.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None))
+			foreach (string line in this.textBox1.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None))
 			{
-				if ( s1 == "" || s1.Trim('\t').Length == 0 )
+				if ( line == "" || line.Trim('\t').Length == 0 )
 				{
 					continue;
 				}
 
-				string[] tmp = s1.Split('\t');
+				string[] columns = line.Split('\t');
 
-				Console.WriteLine( tmp[0] );
-				Console.WriteLine( tmp[2] );
-				Console.WriteLine( tmp[3] );
-				Console.WriteLine( tmp[5] );
+				Console.WriteLine( columns[0] );
+				Console.WriteLine( columns[2] );
+				Console.WriteLine( columns[3] );
+				Console.WriteLine( columns[5] );
 
 				cnt++;
 
 				if ( 1 == cnt )
 				{
-					csv.Append("var ");
+					code.Append("var ");
 				}
 
-				csv.AppendLine("QBody = new QuestionBody();");
-				csv.AppendLine("QBody.SubNo = " + cnt + ";");
+				code.AppendLine("QBody = new QuestionBody();");
+				code.AppendLine("QBody.SubNo = " + cnt + ";");
 				// The first eight entries are 対義語 and the rest 類義語. For example, cnt 8 gives 対義語
 				// and cnt 9 gives 類義語.
-				csv.AppendLine("QBody.SubTitle = " + s + ( 8 >= cnt ? "対義語" : "類義語" ) + s + ";");
-				csv.AppendLine("QBody.Question.Add(" + s + tmp[0] + s + ");");
+				code.AppendLine("QBody.SubTitle = " + quote + ( 8 >= cnt ? "対義語" : "類義語" ) + quote + ";");
+				code.AppendLine("QBody.Question.Add(" + quote + columns[0] + quote + ");");
 				// When column 2 is empty, ① goes before column 3. Otherwise it goes after column
 				// 2.
-				if ( tmp[2] == "" )
+				if ( columns[2] == "" )
 				{
-					csv.AppendLine("QBody.Question.Add(" + s + "①" + tmp[3] + s + ");");
+					code.AppendLine("QBody.Question.Add(" + quote + "①" + columns[3] + quote + ");");
 				}
 				else
 				{
-					csv.AppendLine("QBody.Question.Add(" + s + tmp[2] + "①" + s + ");");
+					code.AppendLine("QBody.Question.Add(" + quote + columns[2] + "①" + quote + ");");
 				}
-				csv.AppendLine("QBody.Answer.Add(" + s + tmp[5] + s + ");");
-				csv.AppendLine("QHeader.QuestionBodys.Add(QBody);");
-				csv.AppendLine("");
+				code.AppendLine("QBody.Answer.Add(" + quote + columns[5] + quote + ");");
+				code.AppendLine("QHeader.QuestionBodys.Add(QBody);");
+				code.AppendLine("");
 
 
 			}
-			this.textBox2.Text = csv.ToString();
+			this.textBox2.Text = code.ToString();
 
 		}
 	}
