@@ -197,9 +197,9 @@ namespace KanjiBrainTraining
         public static void ClearPaddingMargin(this Control control)
         {
             // A default Padding is zero on all sides and serves for both padding and margin.
-            Padding Padding = new Padding();
-            control.Padding = Padding;
-            control.Margin = Padding;
+            Padding padding = new Padding();
+            control.Padding = padding;
+            control.Margin = padding;
         }
         #endregion
 

@@ -159,9 +159,8 @@ namespace KanjiBrainTraining
                             };
                             pb.ClearPaddingMargin();
                             table.Controls.Add(pb, 0, 0);
-                            pb.Image = dateImageList[firstDate.Day - 1];
-                            // Sunday (0) and Saturday (6) use the holiday image set.
-                            if ((int)firstDate.DayOfWeek == 0 || (int)firstDate.DayOfWeek == 6)
+                            // Sunday and Saturday use the holiday image set.
+                            if (firstDate.DayOfWeek == DayOfWeek.Sunday || firstDate.DayOfWeek == DayOfWeek.Saturday)
                             {
                                 pb.Image = holidayImageList[firstDate.Day - 1];
                             }

@@ -157,7 +157,7 @@ namespace KanjiBrainTraining
         private void PictureBoxCheckBGM_Click(object sender, EventArgs e)
         {
             //チェックボックスを反転
-            this.BGM = (this.BGM) ? false : true;
+            this.BGM = !this.BGM;
             // Sound's flag is updated at once, so the change is heard before saving.
             Sound.EnableBGM = this.BGM;
 
@@ -176,7 +176,7 @@ namespace KanjiBrainTraining
         private void PictureBoxCheckSE_Click(object sender, EventArgs e)
         {
             //チェックボックスを反転
-            this.SE = (this.SE) ? false : true;
+            this.SE = !this.SE;
             Sound.EnableSE = this.SE;
 
             if (SE)

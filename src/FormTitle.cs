@@ -80,8 +80,7 @@ namespace KanjiBrainTraining
                 // Clicks are ignored while the all-success screen is embedded.
                 if (ShowFormAllSuccess()) { return; }
 
-                var _SelectedQuestionSetting = Tool.GetQuestionSetting();
-                Tool.SetAllQuestion(_SelectedQuestionSetting);
+                Tool.SetAllQuestion(Tool.GetQuestionSetting());
 
                 Setting.QuestionHeader _questionsHeader;
                 ShowNewForm(Tool.ChangeQuestionRandom(this, false, out _questionsHeader), true);
@@ -211,7 +210,7 @@ namespace KanjiBrainTraining
         {
             foreach (Control item in Controls)
             {
-                if ((item as Form) != null)
+                if (item is Form)
                 {
                     return true;
                 }

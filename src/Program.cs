@@ -48,7 +48,7 @@ namespace KanjiBrainTraining
                                         // The value is discarded, because running one query is the
                                         // point. This task is not awaited, so its exceptions never
                                         // reach the catch below.
-                                        var a = cont.TRAINING_DATA.AsNoTracking().Select(_ => _.ID == -1).FirstOrDefault();
+                                        cont.TRAINING_DATA.AsNoTracking().Select(_ => _.ID == -1).FirstOrDefault();
                                     }
                                     Console.WriteLine("初回DBアクセス完了");
 

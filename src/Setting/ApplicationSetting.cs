@@ -15,17 +15,17 @@ namespace KanjiBrainTraining.Setting {
 			set;
 		}
 
-		private int _value = 5;
+		private int _volume = 5;
 		public int Volume {
 			get {
-				return this._value;
+				return this._volume;
 			}
 			// Values outside 0–10 reset to 5 instead of clamping, so 11 becomes 5, not 10.
 			set {
 				if (value >= 0 && value <= 10) {
-					this._value = value;
+					this._volume = value;
 				} else {
-					this._value = 5;
+					this._volume = 5;
 				}
 			}
 		}
